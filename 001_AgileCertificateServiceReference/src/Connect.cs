@@ -1,0 +1,90 @@
+using System;
+using System.Data;
+using System.Net;
+using System.Text;
+using System.Web.Script.Serialization;
+using System.Xml.Serialization;
+using RestSharp;
+
+namespace Agile.Certificate.ServiceReference
+{
+    /// <summary>
+    /// Contém as chamadas às rotinas para obter
+    /// os dados de conexão
+    /// </summary>
+    public static class Connect
+    {
+        /// <summary>
+        /// Obtém os dados de connexão no seguro
+        /// do cliente/ambiente informado
+        /// </summary>
+        /// <returns></returns>
+        public static ConnectData GetConnectData(string pNomeCliente,
+            string pAmbiente)
+        {
+            // Starts from a default object: if the request never completes, this is returned as
+            // is, with TransacaoOk false and no message.
+            ConnectData aRetorno = new ConnectData();
+            var aResponseContent = "";
+
+            try
+            {
+                var aUrl = $"https://suporte.example/REST.ConfigService/RestServiceConfig.svc/ConsultaDadosCliente";
+
+                var aClient = new RestClient(aUrl);
+                // -1 disables the RestSharp timeout, so a service that never answers blocks the
+                // caller indefinitely.
+                aClient.Timeout = -1;
+                var aRequest = new RestRequest(Method.POST);
+                aRequest.AddHeader("Content-Type", "application/json");
+                // The client name and environment go into the JSON body unescaped, so a quote or
+                // backslash in either value yields an invalid body.
+                var aBody = $@"{{
+   ""Usuario"": ""SERVICE_USER"",
+   ""ChaveAcesso"": ""YOUR_ACCESS_KEY"",
+   ""NomeCliente"": ""{pNomeCliente}"",
+   ""Ambiente"": ""{pAmbiente}""
+}}";
+
+                aRequest.AddParameter("application/json", aBody, ParameterType.RequestBody);
+                var aResponse = aClient.Execute(aRequest);
+
+                // When the transport fails (no connection, DNS error), nothing is thrown and the
+                // default object is returned without a message.
+                if (aResponse.ResponseStatus == ResponseStatus.Completed)
+                {
+
+                    // The raw bytes are decoded as ISO-8859-1, whatever the variable name says;
+                    // changing the encoding changes how accented text in the reply is read.
+                    Encoding aEncodingUTF8 = Encoding.GetEncoding("ISO-8859-1");
+                    String sDadosUTF8 = aEncodingUTF8.GetString(aResponse.RawBytes);
+                    aResponseContent = sDadosUTF8;
+
+                    if (aResponse.StatusCode == System.Net.HttpStatusCode.OK)
+                    {
+                        JavaScriptSerializer aJs = new JavaScriptSerializer();
+                        Root aObjetoRetorno = aJs.Deserialize<Root>(sDadosUTF8);
+                        // If the body has no Data member, this yields null, and Sistema.Connection
+                        // then falls back to its own default object.
+                        aRetorno = aObjetoRetorno.Data;
+
+                    }
+                    else
+                    {
+                        throw new Exception("Não foi possível carregar os dados de conexão");
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any failure, including a non-200 status or a deserialization error, is reported
+                // through Mensagem instead of being thrown.
+                aRetorno.TransacaoOk = false;
+                aRetorno.Mensagem = ex.Message;
+
+            }
+
+            return aRetorno;
+        }
+    }
+}

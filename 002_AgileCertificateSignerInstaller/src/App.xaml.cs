@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace Agile.Certificate.Signer.Installer
+{
+    public partial class App : Application
+    {
+    }
+}
