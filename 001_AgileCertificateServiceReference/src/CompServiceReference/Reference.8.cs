@@ -84,4 +84,42 @@ namespace Agile.Certificate.ServiceReference.CompServiceReference {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ConsultaTodos = 3,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="StatusRetorno", Namespace="http://schemas.datacontract.org/2004/07/Vo")]
+    public enum StatusRetorno : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Vazio = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Sucesso = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Erro = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TipoCliente", Namespace="http://schemas.datacontract.org/2004/07/")]
+    public enum TipoCliente : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Vazio = 0,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TipoConsultaCliente", Namespace="http://schemas.datacontract.org/2004/07/")]
+    public enum TipoConsultaCliente : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Vazio = 0,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TipoDeData", Namespace="http://schemas.datacontract.org/2004/07/")]
+    public enum TipoDeData : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Vazio = 0,
+    }
 }

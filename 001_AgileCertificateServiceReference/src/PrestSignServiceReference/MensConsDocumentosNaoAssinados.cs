@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Runtime.Serialization;
+using Agile.Certificate.ServiceReference.CompServiceReference;
 
 
 namespace Agile.Certificate.ServiceReference.PrestSignServiceReference

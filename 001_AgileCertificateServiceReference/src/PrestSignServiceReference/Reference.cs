@@ -1,3 +1,5 @@
+using Agile.Certificate.ServiceReference.CompServiceReference;
+
 namespace Agile.Certificate.ServiceReference.PrestSignServiceReference {
     
     

@@ -1,3 +1,5 @@
+using Agile.Certificate.ServiceReference.CompServiceReference;
+
 namespace Agile.Certificate.ServiceReference.PrestSignServiceReference {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
