@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Net;
 using System.Text;
@@ -29,7 +30,7 @@ namespace Agile.Certificate.ServiceReference
 
             try
             {
-                var aUrl = $"https://suporte.example/REST.ConfigService/RestServiceConfig.svc/ConsultaDadosCliente";
+                var aUrl = ConfigurationManager.AppSettings["EndRestConfigService"] ?? $"https://suporte.example/REST.ConfigService/RestServiceConfig.svc/ConsultaDadosCliente";
 
                 var aClient = new RestClient(aUrl);
                 // -1 disables the RestSharp timeout, so a service that never answers blocks the
