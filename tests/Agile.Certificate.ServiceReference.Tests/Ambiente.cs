@@ -25,6 +25,16 @@ namespace Agile.Certificate.ServiceReference.Tests
         }
 
         /// <summary>
+        /// Starts the stand-in services and leaves a connection file that names a client they know.
+        /// </summary>
+        public static ServicosSubstitutos Conectar()
+        {
+            var aServicos = IniciarServicos();
+            ArquivosConexao(Conexao("ClinicaExemplo", "Homologacao"));
+            return aServicos;
+        }
+
+        /// <summary>
         /// Leaves exactly these connection files beside the program, and makes Sistema read them again.
         /// </summary>
         public static void ArquivosConexao(params string[] pConteudos)
