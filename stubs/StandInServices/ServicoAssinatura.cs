@@ -111,37 +111,37 @@ namespace Agile.Certificate.StandIn
 
         public MensDownloadDocumentoNaoAssinado DownloadDocumentoNaoAssinado(FiltroDownloadDocumento pFiltro)
         {
-            return Baixar(pFiltro, "Aso", (m, a) => m.ArquivoPdfAso = a);
+            return Baixar(pFiltro, "Aso");
         }
 
         public MensDownloadDocumentoNaoAssinado DownloadDocumentoNaoAssinadoAudiometria(FiltroDownloadDocumento pFiltro)
         {
-            return Baixar(pFiltro, "Audiometria", (m, a) => m.ArquivoPdfAudiometria = a);
+            return Baixar(pFiltro, "Audiometria");
         }
 
         public MensDownloadDocumentoNaoAssinado DownloadDocumentoNaoAssinadoPericiaMedica(FiltroDownloadDocumento pFiltro)
         {
-            return Baixar(pFiltro, "PericiaMedica", (m, a) => m.ArquivoPdfPericiaMedica = a);
+            return Baixar(pFiltro, "PericiaMedica");
         }
 
         public MensDownloadDocumentoNaoAssinado DownloadDocumentoNaoAssinadoAvalPsicologica(FiltroDownloadDocumento pFiltro)
         {
-            return Baixar(pFiltro, "AvalPsicologica", (m, a) => m.ArquivoPdfAvalPsicologica = a);
+            return Baixar(pFiltro, "AvalPsicologica");
         }
 
         public MensDownloadDocumentoNaoAssinado DownloadDocumentoNaoAssinadoPgr(FiltroDownloadDocumento pFiltro)
         {
-            return Baixar(pFiltro, "Pgr", (m, a) => m.ArquivoPdfPgr = a);
+            return Baixar(pFiltro, "Pgr");
         }
 
         public MensDownloadDocumentoNaoAssinado DownloadDocumentoNaoAssinadoLtcat(FiltroDownloadDocumento pFiltro)
         {
-            return Baixar(pFiltro, "Ltcat", (m, a) => m.ArquivoPdfLtcat = a);
+            return Baixar(pFiltro, "Ltcat");
         }
 
         public MensDownloadDocumentoNaoAssinado DownloadDocumentoNaoAssinadoLtip(FiltroDownloadDocumento pFiltro)
         {
-            return Baixar(pFiltro, "Ltip", (m, a) => m.ArquivoPdfLtip = a);
+            return Baixar(pFiltro, "Ltip");
         }
 
         public MensDownloadDocumentoNaoAssinado UploadDocumentoAssinado(FiltroUploadDocumentoAssinado pFiltro)
@@ -165,14 +165,16 @@ namespace Agile.Certificate.StandIn
             return aResposta;
         }
 
-        private MensDownloadDocumentoNaoAssinado Baixar(FiltroDownloadDocumento pFiltro, string pExame, Action<MensDownloadDocumentoNaoAssinado, byte[]> pPreencher)
+        // The PDF goes in the reply's field for the document's kind, ArquivoPdf<Exame>, as the upload brings it back.
+        private MensDownloadDocumentoNaoAssinado Baixar(FiltroDownloadDocumento pFiltro, string pExame)
         {
             var aResposta = new MensDownloadDocumentoNaoAssinado { CodigoDocumento = pFiltro.CodigoDocumento, CodigoItem = pFiltro.CodigoItem };
             var aDocumento = Procurar(pFiltro.CodigoDocumento, pFiltro.CodigoItem);
             if (aDocumento == null || (string)aDocumento.Attribute("Exame") != pExame)
                 return Falha(aResposta, $"Documento {pFiltro.CodigoDocumento} item {pFiltro.CodigoItem} de {pExame} não encontrado");
 
-            pPreencher(aResposta, File.ReadAllBytes(Path.Combine(mPastaDados, (string)aDocumento.Attribute("Arquivo"))));
+            typeof(MensDownloadDocumentoNaoAssinado).GetProperty("ArquivoPdf" + pExame)
+                .SetValue(aResposta, File.ReadAllBytes(Path.Combine(mPastaDados, (string)aDocumento.Attribute("Arquivo"))));
             aResposta.TransacaoOk = StatusRetorno.Sucesso;
             return aResposta;
         }
