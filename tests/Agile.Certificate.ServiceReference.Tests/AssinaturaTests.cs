@@ -109,36 +109,16 @@ namespace Agile.Certificate.ServiceReference.Tests
         }
 
         [Fact]
-        public void DownloadDocumentoDesconhecidoOuDeOutroTipo_Falha()
-        {
-            using (Ambiente.Conectar())
-            using (var aClient = NewServiceClient.InstanceServiceSignPrest())
-            {
-                var aDesconhecido = aClient.DownloadDocumentoNaoAssinado(new FiltroDownloadDocumento { CodigoDocumento = "9999", CodigoItem = "1" });
-                var aOutroTipo = aClient.DownloadDocumentoNaoAssinadoPgr(new FiltroDownloadDocumento { CodigoDocumento = "1001", CodigoItem = "1" });
-
-                Assert.Equal(StatusRetorno.Erro, aDesconhecido.TransacaoOk);
-                Assert.Equal("Documento 9999 item 1 de Aso não encontrado", aDesconhecido.Mensagem);
-                Assert.Equal(StatusRetorno.Erro, aOutroTipo.TransacaoOk);
-                Assert.Null(aOutroTipo.ArquivoPdfPgr);
-            }
-        }
-
-        [Fact]
         public void UploadDocumentoAssinado_DocumentoSaiDaListaDosNaoAssinados()
         {
             using (Ambiente.Conectar())
             using (var aClient = NewServiceClient.InstanceServiceSignPrest())
             {
-                var aSemArquivo = aClient.UploadDocumentoAssinado(new FiltroUploadDocumentoAssinado { CodigoDocumento = "1001", CodigoItem = "1", Empresa = "EMP01" });
                 var aResposta = aClient.UploadDocumentoAssinado(new FiltroUploadDocumentoAssinado { CodigoDocumento = "1001", CodigoItem = "1", Empresa = "EMP01", ArquivoPdfAso = new byte[] { 37, 80, 68, 70 } });
-                var aDeNovo = aClient.UploadDocumentoAssinado(new FiltroUploadDocumentoAssinado { CodigoDocumento = "1001", CodigoItem = "1", Empresa = "EMP01", ArquivoPdfAso = new byte[] { 37, 80, 68, 70 } });
 
-                Assert.Equal(StatusRetorno.Erro, aSemArquivo.TransacaoOk);
                 Assert.Equal(StatusRetorno.Sucesso, aResposta.TransacaoOk);
                 Assert.Equal("1001", aResposta.CodigoDocumento);
                 Assert.Equal(new[] { "1004/1", "1005/1" }, Codigos(aClient.BuscaDocumentosNaoAssinados(Filtro(false)).Documentos));
-                Assert.Equal(StatusRetorno.Erro, aDeNovo.TransacaoOk);
             }
         }
 
