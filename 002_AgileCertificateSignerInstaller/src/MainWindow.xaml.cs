@@ -14,7 +14,7 @@ namespace Agile.Certificate.Signer.Installer
         public static volatile int _selectedIndex;
         public static volatile Introduction _introduction;
         public static volatile Install _install;
-        public static MainWindow _mainWindow = new MainWindow();
+        public static MainWindow _mainWindow;
 
         public MainWindow()
         {

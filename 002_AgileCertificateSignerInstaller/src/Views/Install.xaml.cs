@@ -79,9 +79,9 @@ namespace Agile.Certificate.Signer.Installer.Views
         {
             DirectoryInfo directory = new DirectoryInfo(path);
             DirectorySecurity security = directory.GetAccessControl();
-            security.AddAccessRule(new FileSystemAccessRule(
+            security.SetAccessRule(new FileSystemAccessRule(
                 new SecurityIdentifier(WellKnownSidType.WorldSid, null),
-                FileSystemRights.FullControl,
+                FileSystemRights.ReadAndExecute,
                 InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
                 PropagationFlags.NoPropagateInherit,
                 AccessControlType.Allow));
