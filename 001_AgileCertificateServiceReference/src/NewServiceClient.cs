@@ -55,7 +55,7 @@ namespace Agile.Certificate.ServiceReference
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return client;
@@ -99,7 +99,7 @@ namespace Agile.Certificate.ServiceReference
             }
             catch (Exception ex)
             {
-
+                throw;
             }
 
             return client;
