@@ -26,11 +26,10 @@ namespace Agile.Certificate.ServiceReference
             // Starts from a default object: if the request never completes, this is returned as
             // is, with TransacaoOk false and no message.
             ConnectData aRetorno = new ConnectData();
-            var aResponseContent = "";
 
             try
             {
-                var aUrl = ConfigurationManager.AppSettings["EndRestConfigService"] ?? $"https://suporte.example/REST.ConfigService/RestServiceConfig.svc/ConsultaDadosCliente";
+                var aUrl = ConfigurationManager.AppSettings["EndRestConfigService"] ?? "https://suporte.example/REST.ConfigService/RestServiceConfig.svc/ConsultaDadosCliente";
 
                 var aClient = new RestClient(aUrl);
                 // -1 disables the RestSharp timeout, so a service that never answers blocks the
@@ -55,16 +54,15 @@ namespace Agile.Certificate.ServiceReference
                 if (aResponse.ResponseStatus == ResponseStatus.Completed)
                 {
 
-                    // The raw bytes are decoded as ISO-8859-1, whatever the variable name says;
-                    // changing the encoding changes how accented text in the reply is read.
-                    Encoding aEncodingUTF8 = Encoding.GetEncoding("ISO-8859-1");
-                    String sDadosUTF8 = aEncodingUTF8.GetString(aResponse.RawBytes);
-                    aResponseContent = sDadosUTF8;
+                    // The raw bytes are decoded as ISO-8859-1; changing the encoding changes how
+                    // accented text in the reply is read.
+                    Encoding aEncodingIso88591 = Encoding.GetEncoding("ISO-8859-1");
+                    String sDados = aEncodingIso88591.GetString(aResponse.RawBytes);
 
                     if (aResponse.StatusCode == System.Net.HttpStatusCode.OK)
                     {
                         JavaScriptSerializer aJs = new JavaScriptSerializer();
-                        Root aObjetoRetorno = aJs.Deserialize<Root>(sDadosUTF8);
+                        Root aObjetoRetorno = aJs.Deserialize<Root>(sDados);
                         // If the body has no Data member, this yields null, and Sistema.Connection
                         // then falls back to its own default object.
                         aRetorno = aObjetoRetorno.Data;
