@@ -17,45 +17,38 @@ namespace Agile.Certificate.ServiceReference
             ServicePrestAssinaturaExtClient client = 
                 new ServicePrestAssinaturaExtClient();
 
-            try
+            // Sets the protocol for the whole process, not just this client, limiting every
+            // later HTTPS connection to TLS 1.2.
+            ServicePointManager.SecurityProtocol =
+                    SecurityProtocolType.Tls12;
+
+            if (Sistema.Instance.Connection.TransacaoOk)
             {
-                // Sets the protocol for the whole process, not just this client, limiting every
-                // later HTTPS connection to TLS 1.2.
-                ServicePointManager.SecurityProtocol =
-                        SecurityProtocolType.Tls12;
-
-                if (Sistema.Instance.Connection.TransacaoOk)
-                {
-                    client.Endpoint.Address =
-                        new EndpointAddress(Sistema.Instance.Connection.EndWcfPrestAssinaturaExt);
-                }
-
-                if (client.Endpoint != null && client.Endpoint.Binding != null)
-                {
-                    // TimeSpan(1, 1, 1) is 1 hour, 1 minute and 1 second, so 3661 seconds, for
-                    // each of the four timeouts.
-                    client.Endpoint.Binding.CloseTimeout = new System.TimeSpan(1, 1, 1);
-                    client.Endpoint.Binding.OpenTimeout = new System.TimeSpan(1, 1, 1);
-                    client.Endpoint.Binding.SendTimeout = new System.TimeSpan(1, 1, 1);
-                    client.Endpoint.Binding.ReceiveTimeout = new System.TimeSpan(1, 1, 1);
-                }
-
-                if (client.Endpoint.Binding is BasicHttpBinding)
-                {
-                    BasicHttpBinding webHttpBinding = (BasicHttpBinding)client.Endpoint.Binding;
-
-                    if (webHttpBinding != null)
-                    {
-                        // Raises both limits together; for a buffered BasicHttpBinding the two
-                        // values must be equal, or opening the channel fails.
-                        webHttpBinding.MaxBufferSize = System.Int32.MaxValue;
-                        webHttpBinding.MaxReceivedMessageSize = System.Int32.MaxValue;
-                    }
-                }
+                client.Endpoint.Address =
+                    new EndpointAddress(Sistema.Instance.Connection.EndWcfPrestAssinaturaExt);
             }
-            catch (Exception ex)
+
+            if (client.Endpoint != null && client.Endpoint.Binding != null)
             {
-                throw;
+                // TimeSpan(1, 1, 1) is 1 hour, 1 minute and 1 second, so 3661 seconds, for
+                // each of the four timeouts.
+                client.Endpoint.Binding.CloseTimeout = new System.TimeSpan(1, 1, 1);
+                client.Endpoint.Binding.OpenTimeout = new System.TimeSpan(1, 1, 1);
+                client.Endpoint.Binding.SendTimeout = new System.TimeSpan(1, 1, 1);
+                client.Endpoint.Binding.ReceiveTimeout = new System.TimeSpan(1, 1, 1);
+            }
+
+            if (client.Endpoint.Binding is BasicHttpBinding)
+            {
+                BasicHttpBinding basicHttpBinding = (BasicHttpBinding)client.Endpoint.Binding;
+
+                if (basicHttpBinding != null)
+                {
+                    // Raises both limits together; for a buffered BasicHttpBinding the two
+                    // values must be equal, or opening the channel fails.
+                    basicHttpBinding.MaxBufferSize = System.Int32.MaxValue;
+                    basicHttpBinding.MaxReceivedMessageSize = System.Int32.MaxValue;
+                }
             }
 
             return client;
@@ -67,39 +60,32 @@ namespace Agile.Certificate.ServiceReference
         public static Service1Client InstanceServiceComp()
         {
             Service1Client client = new Service1Client();
-            try
+            ServicePointManager.SecurityProtocol =
+                     SecurityProtocolType.Tls12;
+
+            if (Sistema.Instance.Connection.TransacaoOk)
             {
-                ServicePointManager.SecurityProtocol =
-                         SecurityProtocolType.Tls12;
-
-                if (Sistema.Instance.Connection.TransacaoOk)
-                {
-                    client.Endpoint.Address =
-                        new EndpointAddress(Sistema.Instance.Connection.EndWcfCompServices);
-                }
-
-                if (client.Endpoint != null && client.Endpoint.Binding != null)
-                {
-                    client.Endpoint.Binding.CloseTimeout = new System.TimeSpan(1, 1, 1);
-                    client.Endpoint.Binding.OpenTimeout = new System.TimeSpan(1, 1, 1);
-                    client.Endpoint.Binding.SendTimeout = new System.TimeSpan(1, 1, 1);
-                    client.Endpoint.Binding.ReceiveTimeout = new System.TimeSpan(1, 1, 1);
-                }
-
-                if (client.Endpoint.Binding is BasicHttpBinding)
-                {
-                    BasicHttpBinding webHttpBinding = (BasicHttpBinding)client.Endpoint.Binding;
-
-                    if (webHttpBinding != null)
-                    {
-                        webHttpBinding.MaxBufferSize = System.Int32.MaxValue;
-                        webHttpBinding.MaxReceivedMessageSize = System.Int32.MaxValue;
-                    }
-                }
+                client.Endpoint.Address =
+                    new EndpointAddress(Sistema.Instance.Connection.EndWcfCompServices);
             }
-            catch (Exception ex)
+
+            if (client.Endpoint != null && client.Endpoint.Binding != null)
             {
-                throw;
+                client.Endpoint.Binding.CloseTimeout = new System.TimeSpan(1, 1, 1);
+                client.Endpoint.Binding.OpenTimeout = new System.TimeSpan(1, 1, 1);
+                client.Endpoint.Binding.SendTimeout = new System.TimeSpan(1, 1, 1);
+                client.Endpoint.Binding.ReceiveTimeout = new System.TimeSpan(1, 1, 1);
+            }
+
+            if (client.Endpoint.Binding is BasicHttpBinding)
+            {
+                BasicHttpBinding basicHttpBinding = (BasicHttpBinding)client.Endpoint.Binding;
+
+                if (basicHttpBinding != null)
+                {
+                    basicHttpBinding.MaxBufferSize = System.Int32.MaxValue;
+                    basicHttpBinding.MaxReceivedMessageSize = System.Int32.MaxValue;
+                }
             }
 
             return client;
