@@ -12,7 +12,7 @@ namespace Agile.Certificate.Signer.Installer.Views
     public partial class Install : UserControl
     {
         private static BackgroundWorker worker = new BackgroundWorker();
-        private string _updatePath;
+        private string _installPath;
 
         public Install()
         {
@@ -24,7 +24,7 @@ namespace Agile.Certificate.Signer.Installer.Views
         {
             worker.DoWork += Work;
             worker.WorkerReportsProgress = true;
-            worker.RunWorkerCompleted += ChangeReleasesComplete;
+            worker.RunWorkerCompleted += WorkCompleted;
             worker.ProgressChanged += ProgressChanged;
             worker.RunWorkerAsync();
         }
@@ -52,17 +52,17 @@ namespace Agile.Certificate.Signer.Installer.Views
 
         private void CreateFolder()
         {
-            _updatePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86), "TalneRa", "Certificate.Signer");
-            if (!Directory.Exists(_updatePath))
-                Directory.CreateDirectory(_updatePath);
+            _installPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86), "TalneRa", "Certificate.Signer");
+            if (!Directory.Exists(_installPath))
+                Directory.CreateDirectory(_installPath);
 
-            GrantAccess(_updatePath);
+            GrantAccess(_installPath);
 
-            if (Directory.Exists(_updatePath))
+            if (Directory.Exists(_installPath))
             {
                 try
                 {
-                    string[] dataFiles = Directory.GetFiles(_updatePath, "*.dat");
+                    string[] dataFiles = Directory.GetFiles(_installPath, "*.dat");
                     foreach (string dataFile in dataFiles)
                     {
                         File.Delete(dataFile);
@@ -92,7 +92,7 @@ namespace Agile.Certificate.Signer.Installer.Views
         {
             foreach (string file in Directory.GetFiles(".\\Package"))
             {
-                File.Copy(file, Path.Combine(_updatePath, Path.GetFileName(file)), true);
+                File.Copy(file, Path.Combine(_installPath, Path.GetFileName(file)), true);
             }
         }
 
@@ -101,13 +101,13 @@ namespace Agile.Certificate.Signer.Installer.Views
             IWshRuntimeLibrary.IWshShell_Class shell = new IWshRuntimeLibrary.IWshShell_Class();
             IWshRuntimeLibrary.IWshShortcut shortcut = shell.CreateShortcut(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "\\Agile Assinador.lnk") as IWshRuntimeLibrary.IWshShortcut;
             shortcut.Arguments = "";
-            shortcut.TargetPath = Path.Combine(_updatePath, "Agile.Certificate.Signer.exe");
+            shortcut.TargetPath = Path.Combine(_installPath, "Agile.Certificate.Signer.exe");
             shortcut.Description = "Serviço de Assinatura Eletrônica de Documentos";
-            shortcut.WorkingDirectory = _updatePath;
+            shortcut.WorkingDirectory = _installPath;
             shortcut.Save();
         }
 
-        private void ChangeReleasesComplete(object sender, RunWorkerCompletedEventArgs arguments)
+        private void WorkCompleted(object sender, RunWorkerCompletedEventArgs arguments)
         {
             if (arguments.Result == null)
             {
