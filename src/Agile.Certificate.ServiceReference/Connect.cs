@@ -32,9 +32,9 @@ namespace Agile.Certificate.ServiceReference
                 var aUrl = ConfigurationManager.AppSettings["EndRestConfigService"] ?? "https://suporte.example/REST.ConfigService/RestServiceConfig.svc/ConsultaDadosCliente";
 
                 var aClient = new RestClient(aUrl);
-                // -1 disables the RestSharp timeout, so a service that never answers blocks the
-                // caller indefinitely.
-                aClient.Timeout = -1;
+                // An infinite timeout (-1): a service that never answers blocks the caller
+                // indefinitely.
+                aClient.Timeout = System.Threading.Timeout.Infinite;
                 var aRequest = new RestRequest(Method.POST);
                 aRequest.AddHeader("Content-Type", "application/json");
                 // The client name and environment go into the JSON body unescaped, so a quote or
